@@ -1,0 +1,41 @@
+namespace DoubanFM {
+    
+    
+    public partial class HotKeyWindow : DoubanFM.ChildWindowBase {
+
+        internal HotKeys HotKeys { get; private set; }
+
+        internal HotKeyWindow(DoubanFMWindow owner, HotKeys hotKeys) {
+            InitializeComponent();
+            HotKeys = hotKeys;
+            // Only direct children of the root panel are scanned, and Content must be a Panel.
+            foreach (var child in (Content as System.Windows.Controls.Panel).Children) {
+                if (child is HotKeySettingControl) {
+                    var control = child as HotKeySettingControl;
+                    if (hotKeys.ContainsKey(control.Command)) {
+                        control.HotKey = hotKeys[control.Command];
+                    }
+                }
+            }
+        }
+
+        void Ok_Click(object sender, System.Windows.RoutedEventArgs e) {
+            // Clearing first means a command whose control has no combination loses its saved
+            // shortcut; the collection passed in is changed in place.
+            HotKeys.Clear();
+            foreach (var child in (Content as System.Windows.Controls.Panel).Children) {
+                if (child is HotKeySettingControl) {
+                    var control = child as HotKeySettingControl;
+                    if (control.HotKey != null) {
+                        HotKeys.Add(control.Command, control.HotKey);
+                    }
+                }
+            }
+            Close();
+        }
+
+        void Cancel_Click(object sender, System.Windows.RoutedEventArgs e) {
+            Close();
+        }
+    }
+}
