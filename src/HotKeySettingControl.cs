@@ -27,7 +27,6 @@ namespace DoubanFM {
 
         public HotKeySettingControl() {
             IsReadOnly = true;
-            ShowHotKey();
         }
 
         protected override void OnPreviewKeyDown(KeyEventArgs e) {
