@@ -1,7 +1,11 @@
+using System.Windows;
+using System.Windows.Controls;
+
 namespace DoubanFM {
-    
-    
-    public partial class HotKeyWindow : DoubanFM.ChildWindowBase {
+    /// <summary>
+    /// The dialog that sets the hot key of each command.
+    /// </summary>
+    public partial class HotKeyWindow : ChildWindowBase {
 
         internal HotKeys HotKeys { get; private set; }
 
@@ -9,7 +13,7 @@ namespace DoubanFM {
             InitializeComponent();
             HotKeys = hotKeys;
             // Only direct children of the root panel are scanned, and Content must be a Panel.
-            foreach (var child in (Content as System.Windows.Controls.Panel).Children) {
+            foreach (var child in (Content as Panel).Children) {
                 if (child is HotKeySettingControl) {
                     var control = child as HotKeySettingControl;
                     if (hotKeys.ContainsKey(control.Command)) {
@@ -19,11 +23,11 @@ namespace DoubanFM {
             }
         }
 
-        void Ok_Click(object sender, System.Windows.RoutedEventArgs e) {
+        void Ok_Click(object sender, RoutedEventArgs e) {
             // Clearing first means a command whose control has no combination loses its saved
             // shortcut; the collection passed in is changed in place.
             HotKeys.Clear();
-            foreach (var child in (Content as System.Windows.Controls.Panel).Children) {
+            foreach (var child in (Content as Panel).Children) {
                 if (child is HotKeySettingControl) {
                     var control = child as HotKeySettingControl;
                     if (control.HotKey != null) {
@@ -34,7 +38,7 @@ namespace DoubanFM {
             Close();
         }
 
-        void Cancel_Click(object sender, System.Windows.RoutedEventArgs e) {
+        void Cancel_Click(object sender, RoutedEventArgs e) {
             Close();
         }
     }
